@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// each StaticFunctionInvoker instantiation that a visual script reaches only by reflection.
     /// The locals and results are deliberately left unused.
     /// </summary>
-    [UnityEngine.Scripting.Preserve] public class AotStubs
+    public partial class AotStubs
     {
         [UnityEngine.Scripting.Preserve]  public static void UnityEngine_CubemapArray_op_Implicit()
         {

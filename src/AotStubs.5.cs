@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// ahead-of-time build contains compiled code for the operators and invoker types that visual
 	/// scripts reach by reflection, where nothing can be compiled at runtime.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve is needed on each method as well as on the class, since a kept class can still

@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// so without the attribute the linker would see it as unreachable and the ahead-of-time
     /// references below would be stripped with it.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method also carries Preserve because stripping works per member. A preserved class

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// own attribute as well, because the class attribute alone does not keep members that have no
     /// callers.
     /// </summary>
-    [Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// A method nothing calls is a candidate for stripping. The attribute keeps this stub and,
