@@ -326,6 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]  public static void UnityEngine_Vector3_op_UnaryNegation()
         {
             UnityEngine.Vector3 arg0 = default(UnityEngine.Vector3);
+            var result = -arg0;
             // Unary negation takes one operand, so the invoker carries one parameter type before
             // the return type.
             var invoker = new StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3>(default);
@@ -479,6 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]  public static void UnityEngine_Vector2_op_UnaryNegation()
         {
             UnityEngine.Vector2 arg0 = default(UnityEngine.Vector2);
+            var result = -arg0;
             var invoker = new StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);

@@ -56,9 +56,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
-			// Only the invoker is referenced for negation. It takes one operand and returns one
-			// Vector4.
+			// Negation takes one operand and returns one Vector4.
 			UnityEngine.Vector4 param0 = default(UnityEngine.Vector4);
+			UnityEngine.Vector4 result = -param0;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(default);
 			invoker.Invoke(default, param0);
