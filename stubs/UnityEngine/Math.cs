@@ -119,17 +119,17 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public static Color operator +(Color x, Color y) => new Color(x.r + y.r, x.g + y.g, x.b + y.b, x.a + y.a);
+        public static Color operator +(Color x, Color y) => (Vector4)x + (Vector4)y;
 
-        public static Color operator -(Color x, Color y) => new Color(x.r - y.r, x.g - y.g, x.b - y.b, x.a - y.a);
+        public static Color operator -(Color x, Color y) => (Vector4)x - (Vector4)y;
 
         public static Color operator *(Color x, Color y) => new Color(x.r * y.r, x.g * y.g, x.b * y.b, x.a * y.a);
 
-        public static Color operator *(Color x, float d) => new Color(x.r * d, x.g * d, x.b * d, x.a * d);
+        public static Color operator *(Color x, float d) => (Vector4)x * d;
 
         public static Color operator *(float d, Color x) => x * d;
 
-        public static Color operator /(Color x, float d) => new Color(x.r / d, x.g / d, x.b / d, x.a / d);
+        public static Color operator /(Color x, float d) => (Vector4)x / d;
 
         public static bool operator ==(Color lhs, Color rhs) => (Vector4)lhs == (Vector4)rhs;
 
