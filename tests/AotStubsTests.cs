@@ -47,6 +47,18 @@ public class AotStubsTests
         Assert.Empty(missing.Select(s => s.Name));
     }
 
+    // The two Invoke calls of a stub reference two overloads: the target alone, and the target with its operands.
+    [Fact]
+    public void EveryInvokingStubReferencesTheTargetOnlyAndTheOperandsInvoke()
+    {
+        string[] noOperand = ["UnityEngine_AudioSource_Play", "UnityEngine_AudioSource_Stop", "int_ToString"];
+        var invoking = Stubs.Select(s => (s.Name, Parameters: Linker.References(s).OfType<MethodReference>()
+                .Where(r => r.Name == "Invoke").Select(r => r.Parameters.Count).ToArray()))
+            .Where(s => s.Parameters.Length > 0);
+        Assert.Empty(invoking.Where(s => !s.Parameters.Contains(1)).Select(s => s.Name));
+        Assert.Empty(invoking.Where(s => s.Parameters.Length < 2 && !noOperand.Contains(s.Name)).Select(s => s.Name));
+    }
+
     // The part after the type's name, less an overload index: op_X, a property's accessors, a method, .ctor or a field.
     static string[] NamesOfMember(string stub)
     {

@@ -12,7 +12,11 @@ namespace Unity.VisualScripting
 
         public ReflectionInvoker(MethodInfo methodInfo) => method = methodInfo;
 
-        public object Invoke(object target, params object[] args) => method.Invoke(target, args);
+        public object Invoke(object target) => method.Invoke(target, null);
+
+        public object Invoke(object target, object arg0) => method.Invoke(target, new[] { arg0 });
+
+        public object Invoke(object target, object arg0, object arg1) => method.Invoke(target, new[] { arg0, arg1 });
     }
 
     public class StaticFunctionInvoker<TParam0, TResult> : ReflectionInvoker
