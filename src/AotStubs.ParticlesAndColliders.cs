@@ -6,7 +6,6 @@ using UnityEngine.Rendering;
 using UnityEngine.U2D;
 using UnityEngine.Playables;
 using System;
-using System.Xml.Serialization;
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

@@ -3,8 +3,6 @@ using System;
 
 using Unity.VisualScripting;
 using UnityEngine.Scripting;
-using Stopwatch = System.Diagnostics.Stopwatch;
-using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
 
 

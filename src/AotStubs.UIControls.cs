@@ -2,7 +2,6 @@
 // Generated. Do not modify this file. IL2CPP compilation workaround.
 
 using System;
-using System.Linq.Expressions;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;

@@ -27,8 +27,6 @@ namespace UnityEngine
     {
         public const int AllLayers = ~0;
     }
-
-    public static class Debug { }
 }
 
 namespace UnityEngine.Scripting

@@ -3,8 +3,6 @@ using UnityEngine;
 
 namespace ralvavan.dungen
 {
-    using UnityEngine;
-    using System;
     /// <summary>
     /// Integer grid cell on the horizontal x/z plane.
     /// </summary>
