@@ -31,17 +31,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler a direct reference to it. The result is kept in a local only so the line is
             // a valid statement.
             var result = thisInstance == other;
- // The type arguments are the two operand types, then the bool result. They must match the
- // operator's signature exactly, because each closed generic is compiled as its own instantiation.
- // A build that cannot generate code at runtime can only use combinations referenced here. The
- // constructor argument is default because this object is never used.
- var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-// Calling Invoke with the target and both operands references that member for this closed invoker
-// type, so its body is compiled ahead of time.
-invoker1.Invoke(null, thisInstance, other);
- // The call with only the target is a different call shape from the one above. Keeping both means
- // each Invoke path the invoker may be entered through exists in the build.
- invoker1.Invoke(null);
+            // The type arguments are the two operand types, then the bool result. They must match
+            // the operator's signature exactly, because each closed generic is compiled as its own
+            // instantiation. A build that cannot generate code at runtime can only use combinations
+            // referenced here. The constructor argument is default because this object is never
+            // used.
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            // Calling Invoke with the target and both operands references that member for this
+            // closed invoker type, so its body is compiled ahead of time.
+            invoker.Invoke(null, thisInstance, other);
+            // The call with only the target is a different call shape from the one above. Keeping
+            // both means each Invoke path the invoker may be entered through exists in the build.
+            invoker.Invoke(null);
 
         }
 
@@ -58,9 +59,9 @@ invoker1.Invoke(null, thisInstance, other);
             // With both operands typed as UnityEngine.Object, this binds to the inequality
             // operator declared on UnityEngine.Object.
             var result = thisInstance != other;
- var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker2.Invoke(null, thisInstance, other);
- invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -77,11 +78,12 @@ invoker2.Invoke(null, thisInstance, other);
             // object exists and has not been destroyed, not merely whether the reference is
             // non-null.
             var result = (System.Boolean) thisInstance;
- // Two type arguments, not three: one operand and the bool result. Adding a second operand type
- // here would compile a different closed type from the one a one-operand conversion needs.
- var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker3.Invoke(null, thisInstance);
- invoker3.Invoke(null);
+            // Two type arguments, not three: one operand and the bool result. Adding a second
+            // operand type here would compile a different closed type from the one a one-operand
+            // conversion needs.
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -96,9 +98,9 @@ invoker3.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker4.Invoke(null, thisInstance, other);
- invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -109,9 +111,9 @@ invoker4.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker5.Invoke(null, thisInstance, other);
- invoker5.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -121,9 +123,9 @@ invoker5.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker6.Invoke(null, thisInstance);
- invoker6.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -134,9 +136,9 @@ invoker6.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker7.Invoke(null, thisInstance, other);
- invoker7.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -147,9 +149,9 @@ invoker7.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker8.Invoke(null, thisInstance, other);
- invoker8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -163,9 +165,9 @@ invoker8.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker9.Invoke(null, thisInstance);
- invoker9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -176,9 +178,9 @@ invoker9.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker10.Invoke(null, thisInstance, other);
- invoker10.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -189,9 +191,9 @@ invoker10.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker11.Invoke(null, thisInstance, other);
- invoker11.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -201,9 +203,9 @@ invoker11.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker12.Invoke(null, thisInstance);
- invoker12.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -214,9 +216,9 @@ invoker12.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker13.Invoke(null, thisInstance, other);
- invoker13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -227,9 +229,9 @@ invoker13.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker14.Invoke(null, thisInstance, other);
- invoker14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -239,9 +241,9 @@ invoker14.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker15.Invoke(null, thisInstance);
- invoker15.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -252,9 +254,9 @@ invoker15.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker16.Invoke(null, thisInstance, other);
- invoker16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -265,9 +267,9 @@ invoker16.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker17.Invoke(null, thisInstance, other);
- invoker17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -281,9 +283,9 @@ invoker17.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker18.Invoke(null, thisInstance);
- invoker18.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -294,9 +296,9 @@ invoker18.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker19.Invoke(null, thisInstance, other);
- invoker19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -307,9 +309,9 @@ invoker19.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker20.Invoke(null, thisInstance, other);
- invoker20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -319,9 +321,9 @@ invoker20.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker21.Invoke(null, thisInstance);
- invoker21.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -332,9 +334,9 @@ invoker21.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker22.Invoke(null, thisInstance, other);
- invoker22.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -345,9 +347,9 @@ invoker22.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker23.Invoke(null, thisInstance, other);
- invoker23.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -357,9 +359,9 @@ invoker23.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker24.Invoke(null, thisInstance);
- invoker24.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -370,9 +372,9 @@ invoker24.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker25.Invoke(null, thisInstance, other);
- invoker25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -383,9 +385,9 @@ invoker25.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker26.Invoke(null, thisInstance, other);
- invoker26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -395,9 +397,9 @@ invoker26.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker27.Invoke(null, thisInstance);
- invoker27.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -408,9 +410,9 @@ invoker27.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker28.Invoke(null, thisInstance, other);
- invoker28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -421,9 +423,9 @@ invoker28.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker29.Invoke(null, thisInstance, other);
- invoker29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -439,12 +441,12 @@ invoker29.Invoke(null, thisInstance, other);
             UnityEngine.RaycastHit2D thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- // Here the operand type argument is a value type. Generic code for value-type arguments cannot
- // share the instantiation compiled for reference types, so this closed invoker needs its own
- // reference. The UnityEngine.Object stubs do not supply it.
- var invoker30 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(default);
-invoker30.Invoke(null, thisInstance);
- invoker30.Invoke(null);
+            // Here the operand type argument is a value type. Generic code for value-type arguments
+            // cannot share the instantiation compiled for reference types, so this closed invoker
+            // needs its own reference. The UnityEngine.Object stubs do not supply it.
+            var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -458,9 +460,9 @@ invoker30.Invoke(null, thisInstance);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker31.Invoke(null, thisInstance);
- invoker31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -471,9 +473,9 @@ invoker31.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker32.Invoke(null, thisInstance, other);
- invoker32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -484,9 +486,9 @@ invoker32.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker33.Invoke(null, thisInstance, other);
- invoker33.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -496,9 +498,9 @@ invoker33.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker34.Invoke(null, thisInstance);
- invoker34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -509,9 +511,9 @@ invoker34.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker35.Invoke(null, thisInstance, other);
- invoker35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -522,9 +524,9 @@ invoker35.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker36.Invoke(null, thisInstance, other);
- invoker36.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -534,9 +536,9 @@ invoker36.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker37.Invoke(null, thisInstance);
- invoker37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -547,9 +549,9 @@ invoker37.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker38.Invoke(null, thisInstance, other);
- invoker38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -560,9 +562,9 @@ invoker38.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker39.Invoke(null, thisInstance, other);
- invoker39.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -572,9 +574,9 @@ invoker39.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker40.Invoke(null, thisInstance);
- invoker40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -585,9 +587,9 @@ invoker40.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker41.Invoke(null, thisInstance, other);
- invoker41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -598,9 +600,9 @@ invoker41.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker42.Invoke(null, thisInstance, other);
- invoker42.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -610,9 +612,9 @@ invoker42.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker43.Invoke(null, thisInstance);
- invoker43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -623,9 +625,9 @@ invoker43.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker44.Invoke(null, thisInstance, other);
- invoker44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -636,9 +638,9 @@ invoker44.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker45.Invoke(null, thisInstance, other);
- invoker45.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -648,9 +650,9 @@ invoker45.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker46.Invoke(null, thisInstance);
- invoker46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -661,9 +663,9 @@ invoker46.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker47.Invoke(null, thisInstance, other);
- invoker47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -674,9 +676,9 @@ invoker47.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker48.Invoke(null, thisInstance, other);
- invoker48.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -686,9 +688,9 @@ invoker48.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker49.Invoke(null, thisInstance);
- invoker49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -699,9 +701,9 @@ invoker49.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker50.Invoke(null, thisInstance, other);
- invoker50.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -712,9 +714,9 @@ invoker50.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker51.Invoke(null, thisInstance, other);
- invoker51.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -724,9 +726,9 @@ invoker51.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker52.Invoke(null, thisInstance);
- invoker52.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -737,9 +739,9 @@ invoker52.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker53.Invoke(null, thisInstance, other);
- invoker53.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -750,9 +752,9 @@ invoker53.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker54.Invoke(null, thisInstance, other);
- invoker54.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -762,9 +764,9 @@ invoker54.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker55.Invoke(null, thisInstance);
- invoker55.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
 
@@ -775,9 +777,9 @@ invoker55.Invoke(null, thisInstance);
             UnityEngine.Object other = default;
 
             var result = thisInstance == other;
- var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker56.Invoke(null, thisInstance, other);
- invoker56.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -788,9 +790,9 @@ invoker56.Invoke(null, thisInstance, other);
             UnityEngine.Object other = default;
 
             var result = thisInstance != other;
- var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-invoker57.Invoke(null, thisInstance, other);
- invoker57.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance, other);
+            invoker.Invoke(null);
 
         }
 
@@ -804,9 +806,9 @@ invoker57.Invoke(null, thisInstance, other);
             UnityEngine.Object thisInstance = default;
 
             var result = (System.Boolean) thisInstance;
- var invoker58 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-invoker58.Invoke(null, thisInstance);
- invoker58.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(null, thisInstance);
+            invoker.Invoke(null);
 
         }
     }
