@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is UnityEngine.Object's implicit bool operator, not a plain null check. It is
             // false for null and also for an object that has been destroyed but is still
             // referenced. With the null used here the result is false.
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             // Object resolves to UnityEngine.Object through the using above. Adding using System
             // would make the bare Object ambiguous and stop this file compiling. The type
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object universalParameter0 = null;
 
             // False for null, and false once the bundle object has been destroyed.
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -709,7 +709,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -753,7 +753,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -797,7 +797,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 
@@ -842,7 +842,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object universalParameter0 = null;
 
-            bool returnValue = (bool)universalParameter0;
+            bool returnValue = universalParameter0;
 
             StaticFunctionInvoker<Object, bool> invoker1 = new StaticFunctionInvoker<Object, bool>(null);
 

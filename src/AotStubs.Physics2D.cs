@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The operator is bound by the static types of a and b, so this line references
 			// UnityEngine.Object's equality operator directly and keeps it in the build. Only the
 			// types matter here; the null values do not.
-			var rt = a == b;
+			var result = a == b;
 			// Constructing the invoker with these exact type arguments makes the AOT compiler emit
 			// native code for this closed generic type. Without a static reference like this, a
 			// graph that asks at runtime for a two-object-to-bool invoker has no compiled code on
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b = null;
 			// This binds the != operator. It is a separate operator method, so preserving == does
 			// not keep != alive, and each needs its own stub.
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast binds to UnityEngine.Object's implicit conversion to bool, the
 			// truth test behind if (obj). The cast form is required: without it, var would infer
 			// UnityEngine.Object and no operator would be referenced.
-			var rt = (bool)a;
+			var result = (bool)a;
 			// One object argument and a bool result make this a different closed generic type from
 			// the two-argument invoker in the equality stubs, so it needs its own instantiation.
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_DistanceJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FrictionJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_RelativeJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SliderJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_TargetJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Effector2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AreaEffector2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PointEffector2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -495,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -506,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PlatformEffector2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -538,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SurfaceEffector2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -570,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -602,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConstantForce2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a == b;
+			var result = a == b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var rt = a != b;
+			var result = a != b;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a, b);
 			__Invoker0.Invoke(null);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var rt = (bool)a;
+			var result = (bool)a;
 			var __Invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__Invoker0.Invoke(null, a);
 			__Invoker0.Invoke(null);

@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This cast compiles to a call of UnityEngine.Object's implicit bool operator. The
 			// call is what matters; its result is never read, so a default (null) argument is
 			// enough.
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			// Naming the closed generic type makes the build produce code for these exact type
 			// arguments. The result type bool is a value type, so an ahead-of-time build needs
 			// this instantiation to appear somewhere in compiled code.
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpriteRenderer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Sprite_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Camera_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FlareLayer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ReflectionProbe_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_LightingSettings_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BillboardAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BillboardRenderer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_LightmapSettings_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_LightProbes_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The class name in the method name only labels the stub. As with every Object-typed
 			// stub here, the operator kept is UnityEngine.Object's.
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Mesh_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Renderer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Projector_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Shader_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_TrailRenderer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -576,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_LineRenderer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var arg0IsClass = (bool)arg0;
+			var arg0Exists = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);

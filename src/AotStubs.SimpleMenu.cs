@@ -59,14 +59,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ralvavan_dungen_Tile_op_Implicit()
         {
-            Object i1 = default(Object);
+            Object x = default(Object);
             // The explicit cast calls the implicit operator. A null operand converts to false.
-            _ = (bool)i1;
+            _ = (bool)x;
             // Only two type arguments here, because the conversion takes one operand and returns
             // bool. This is a different closed generic from the three-argument one used by the
             // comparison stubs, so it needs its own construction.
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             // As in the comparison stubs, the call without operands is kept as its own reference.
             invoker0.Invoke(null);
         }
@@ -108,10 +108,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_Audio_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -148,10 +148,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_Bar_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -183,10 +183,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_Menu_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -219,10 +219,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_OptionList_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -251,10 +251,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_SaveDropdown_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -283,10 +283,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_SaveOptionList_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -315,10 +315,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_SaveSlider_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -347,10 +347,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_SaveToggle_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -382,10 +382,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_Tab_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -414,10 +414,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_TabGroup_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -446,10 +446,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_TabWindow_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -478,10 +478,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void QuantumTek_SimpleMenu_SM_Window_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -514,10 +514,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -546,10 +546,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshPro_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -578,10 +578,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -614,10 +614,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Asset_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -649,10 +649,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
 
@@ -684,10 +684,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
-            Object i1 = default(Object);
-            _ = (bool)i1;
+            Object x = default(Object);
+            _ = (bool)x;
             var invoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            invoker0.Invoke(null, i1);
+            invoker0.Invoke(null, x);
             invoker0.Invoke(null);
         }
     }

@@ -18,40 +18,40 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are typed as UnityEngine.Object rather than PhysicsMaterial2D because
             // the comparison operators are declared on UnityEngine.Object and inherited by every
             // derived type. The derived type appears only in the method name.
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
             // Using the operator directly gives the linker a static reference to
             // UnityEngine.Object's == overload. Scripts get that overload, not reference equality,
             // so a destroyed object compares equal to null.
-            var v2 = v0 == v1;
+            var result = arg0 == arg1;
             // Naming the closed generic type StaticFunctionInvoker<Object, Object, Boolean> in
             // code makes the ahead-of-time compiler generate it. A generic instantiation that is
             // only built through reflection at runtime cannot be created on ahead-of-time
             // platforms. The type arguments must match the operator's signature exactly (two
             // Object operands, Boolean result) or the instantiation scripts need is not the one
             // kept.
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
             // Passing both operands references the typed-argument overload of Invoke. These calls
             // only have to compile; the stub exists to be referenced, not executed.
-            v3.Invoke(default, v0, v1);
+            invoker.Invoke(default, arg0, arg1);
             // Also references the overload that takes only a target, so both Invoke entry points
             // of this instantiation are compiled and kept. Dropping either call can leave that
             // path stripped from the build.
-            v3.Invoke(default);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_PhysicsMaterial2D_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
             // != is a separate operator method from ==, so it needs its own direct reference to be
             // kept. Sharing the same invoker instantiation with the == stub is expected, since
             // both have the same signature.
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
@@ -59,39 +59,39 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // A null UnityEngine.Object is enough here; the value only has to give the cast a
             // typed operand.
-            UnityEngine.Object v0 = default;
+            UnityEngine.Object arg0 = default;
             // The explicit cast invokes UnityEngine.Object's implicit bool conversion, which
             // yields false for null and for destroyed objects. Referencing it here keeps that
             // conversion for scripts that test an object for truthiness.
-            var v1 = (bool)v0;
+            var result = (bool)arg0;
             // A one-operand invoker returning Boolean matches the conversion's signature. The
             // two-operand instantiation used for == and != does not cover it, so both shapes have
             // to be named.
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_SpriteMask_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_SpriteMask_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -103,54 +103,54 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Typed as UnityEngine.Object so the cast binds to the base class conversion, the only
             // one the invoker below can describe.
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Terrain_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Terrain_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tree_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tree_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
@@ -158,44 +158,44 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The operands stay UnityEngine.Object here as well; a Tree-typed local would still
             // resolve to the same inherited operator.
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_SpeedTreeWindAsset_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_SpeedTreeWindAsset_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_SpeedTreeWindAsset_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -206,65 +206,65 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainData_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainData_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainData_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainLayer_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainLayer_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -274,33 +274,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainCollider_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainCollider_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -310,65 +310,65 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TextMesh_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TextMesh_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_TextMesh_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Font_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Font_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Font_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -378,33 +378,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_GridBrushBase_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_GridBrushBase_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -414,129 +414,129 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tile_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tile_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TileBase_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TileBase_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tilemap_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tilemap_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
@@ -544,33 +544,33 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // TilemapCollider2D uses the same base class operators, so its invoker type arguments
             // are identical to every other truthiness stub.
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -580,97 +580,97 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasGroup_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasGroup_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasRenderer_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasRenderer_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Canvas_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Canvas_op_Equality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Scripting.PreserveAttribute]
         public static void UnityEngine_Canvas_op_Inequality()
         {
-            UnityEngine.Object v0 = default;
-            UnityEngine.Object v1 = default;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            v3.Invoke(default, v0, v1);
-            v3.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -680,11 +680,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
-            UnityEngine.Object v0 = default;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            v2.Invoke(default, v0);
-            v2.Invoke(default);
+            UnityEngine.Object arg0 = default;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
     }
 }

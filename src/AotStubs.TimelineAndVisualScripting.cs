@@ -21,8 +21,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // This binds to UnityEngine.Object's overloaded ==, not to plain reference equality,
-            // and that overload is what the stub has to keep. x1 is never used.
-            var x1 = arg0 == arg1;
+            // and that overload is what the stub has to keep. The result is never used.
+            var result = arg0 == arg1;
             // The type arguments mirror the operator's signature: two UnityEngine.Object operands
             // and a bool result. Changing any of them makes a different generic instantiation, so
             // the one the graph uses would not be generated ahead of time.
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // This binds to UnityEngine.Object's != overload, which is a distinct method from ==
             // and is not derived from it by the compiler.
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The explicit cast still binds to UnityEngine.Object's implicit bool conversion, the
             // op_Implicit this stub is named after.
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             // One UnityEngine.Object operand and a bool result, matching the conversion operator.
             // Two type arguments make a different instantiation from the one in the equality
             // stubs.
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelinePreferences_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelineProjectSettings_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -538,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -682,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);
@@ -693,7 +693,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -704,7 +704,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var x1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -718,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var x4 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker1.Invoke(null, arg0);
             invoker1.Invoke(null);

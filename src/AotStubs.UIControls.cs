@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -43,7 +43,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -626,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -689,7 +689,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);
@@ -702,7 +702,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 == arg1;
+			var result = arg0 == arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -715,7 +715,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 
-			var fExp0 = arg0 != arg1;
+			var result = arg0 != arg1;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0, arg1);
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			UnityEngine.Object arg0 = null;
 
-			var fExp0 = (System.Boolean)arg0;
+			var result = (System.Boolean)arg0;
 			var sFI = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
 			sFI.Invoke(null, arg0);

@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// type arguments. An ahead-of-time build cannot create a generic instantiation at run
 			// time, so this combination has to appear in compiled code somewhere. The MethodInfo
 			// argument is left as default; what this line contributes is the instantiation itself.
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
 			// Passing the typed arguments references the two-argument overload, so its code is
 			// generated for Object, Object and bool.
-			fooInvoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object), a, b);
 			// The parameterless overload is referenced separately, since each Invoke overload is
 			// compiled for these type arguments only if something references it.
-			fooInvoker.Invoke(default(object));
+			invoker.Invoke(default(object));
 		}
 
 		/// <summary>
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// two operators are separate methods, and each must be referenced on its own to be
 			// kept.
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		/// <summary>
@@ -67,9 +67,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)a;
 			// The conversion takes a single Object and returns bool, so this invoker has one type
 			// argument fewer than the comparison stubs.
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -78,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -163,9 +163,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -249,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -387,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		/// <summary>
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -477,9 +477,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -509,9 +509,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -541,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		/// <summary>
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -577,9 +577,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -609,9 +609,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a == b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			Object b = null;
 			_ = a != b;
-			var fooInvoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a, b);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a, b);
+			invoker.Invoke(default(object));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = null;
 			_ = (bool)a;
-			var fooInvoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
-			fooInvoker.Invoke(default(object), a);
-			fooInvoker.Invoke(default(object));
+			var invoker = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
+			invoker.Invoke(default(object), a);
+			invoker.Invoke(default(object));
 		}
     }
 }

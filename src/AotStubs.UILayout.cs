@@ -66,9 +66,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
 		{
 			Unity.VisualScripting.StateGraphAsset arg_StateGraphAsset_0 = default(Unity.VisualScripting.StateGraphAsset);
-			// The explicit cast selects that same implicit conversion and gives the stub a direct
+			// Assigning to a bool selects that same implicit conversion and gives the stub a direct
 			// reference to it.
-			bool bResBoolean = (bool)arg_StateGraphAsset_0;
+			bool bResBoolean = arg_StateGraphAsset_0;
 			// The conversion has one operand, so this invoker takes a single UnityEngine.Object
 			// and returns bool.
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_StateMachine_op_Implicit()
 		{
 			Unity.VisualScripting.StateMachine arg_StateMachine_0 = default(Unity.VisualScripting.StateMachine);
-			bool bResBoolean = (bool)arg_StateMachine_0;
+			bool bResBoolean = arg_StateMachine_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_StateMachine_0);
 			ic1.Invoke(default(object[]));
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.UI.Button arg_Button_0 = default(UnityEngine.UI.Button);
-			bool bResBoolean = (bool)arg_Button_0;
+			bool bResBoolean = arg_Button_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_Button_0);
 			ic1.Invoke(default(object[]));
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.UI.Dropdown arg_Dropdown_0 = default(UnityEngine.UI.Dropdown);
-			bool bResBoolean = (bool)arg_Dropdown_0;
+			bool bResBoolean = arg_Dropdown_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_Dropdown_0);
 			ic1.Invoke(default(object[]));
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			UnityEngine.UI.Graphic arg_Graphic_0 = default(UnityEngine.UI.Graphic);
-			bool bResBoolean = (bool)arg_Graphic_0;
+			bool bResBoolean = arg_Graphic_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_Graphic_0);
 			ic1.Invoke(default(object[]));
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
 			UnityEngine.UI.GraphicRaycaster arg_GraphicRaycaster_0 = default(UnityEngine.UI.GraphicRaycaster);
-			bool bResBoolean = (bool)arg_GraphicRaycaster_0;
+			bool bResBoolean = arg_GraphicRaycaster_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_GraphicRaycaster_0);
 			ic1.Invoke(default(object[]));
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.UI.Image arg_Image_0 = default(UnityEngine.UI.Image);
-			bool bResBoolean = (bool)arg_Image_0;
+			bool bResBoolean = arg_Image_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_Image_0);
 			ic1.Invoke(default(object[]));
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.UI.InputField arg_InputField_0 = default(UnityEngine.UI.InputField);
-			bool bResBoolean = (bool)arg_InputField_0;
+			bool bResBoolean = arg_InputField_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_InputField_0);
 			ic1.Invoke(default(object[]));
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
 			UnityEngine.UI.AspectRatioFitter arg_AspectRatioFitter_0 = default(UnityEngine.UI.AspectRatioFitter);
-			bool bResBoolean = (bool)arg_AspectRatioFitter_0;
+			bool bResBoolean = arg_AspectRatioFitter_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_AspectRatioFitter_0);
 			ic1.Invoke(default(object[]));
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
 			UnityEngine.UI.CanvasScaler arg_CanvasScaler_0 = default(UnityEngine.UI.CanvasScaler);
-			bool bResBoolean = (bool)arg_CanvasScaler_0;
+			bool bResBoolean = arg_CanvasScaler_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_CanvasScaler_0);
 			ic1.Invoke(default(object[]));
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
 			UnityEngine.UI.ContentSizeFitter arg_ContentSizeFitter_0 = default(UnityEngine.UI.ContentSizeFitter);
-			bool bResBoolean = (bool)arg_ContentSizeFitter_0;
+			bool bResBoolean = arg_ContentSizeFitter_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_ContentSizeFitter_0);
 			ic1.Invoke(default(object[]));
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
 			UnityEngine.UI.GridLayoutGroup arg_GridLayoutGroup_0 = default(UnityEngine.UI.GridLayoutGroup);
-			bool bResBoolean = (bool)arg_GridLayoutGroup_0;
+			bool bResBoolean = arg_GridLayoutGroup_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_GridLayoutGroup_0);
 			ic1.Invoke(default(object[]));
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.UI.HorizontalLayoutGroup arg_HorizontalLayoutGroup_0 = default(UnityEngine.UI.HorizontalLayoutGroup);
-			bool bResBoolean = (bool)arg_HorizontalLayoutGroup_0;
+			bool bResBoolean = arg_HorizontalLayoutGroup_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_HorizontalLayoutGroup_0);
 			ic1.Invoke(default(object[]));
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.UI.HorizontalOrVerticalLayoutGroup arg_HorizontalOrVerticalLayoutGroup_0 = default(UnityEngine.UI.HorizontalOrVerticalLayoutGroup);
-			bool bResBoolean = (bool)arg_HorizontalOrVerticalLayoutGroup_0;
+			bool bResBoolean = arg_HorizontalOrVerticalLayoutGroup_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_HorizontalOrVerticalLayoutGroup_0);
 			ic1.Invoke(default(object[]));
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
 			UnityEngine.UI.LayoutElement arg_LayoutElement_0 = default(UnityEngine.UI.LayoutElement);
-			bool bResBoolean = (bool)arg_LayoutElement_0;
+			bool bResBoolean = arg_LayoutElement_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_LayoutElement_0);
 			ic1.Invoke(default(object[]));
@@ -701,7 +701,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
 			UnityEngine.UI.LayoutGroup arg_LayoutGroup_0 = default(UnityEngine.UI.LayoutGroup);
-			bool bResBoolean = (bool)arg_LayoutGroup_0;
+			bool bResBoolean = arg_LayoutGroup_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_LayoutGroup_0);
 			ic1.Invoke(default(object[]));
@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.UI.VerticalLayoutGroup arg_VerticalLayoutGroup_0 = default(UnityEngine.UI.VerticalLayoutGroup);
-			bool bResBoolean = (bool)arg_VerticalLayoutGroup_0;
+			bool bResBoolean = arg_VerticalLayoutGroup_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_VerticalLayoutGroup_0);
 			ic1.Invoke(default(object[]));
@@ -784,7 +784,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
 			UnityEngine.UI.Mask arg_Mask_0 = default(UnityEngine.UI.Mask);
-			bool bResBoolean = (bool)arg_Mask_0;
+			bool bResBoolean = arg_Mask_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_Mask_0);
 			ic1.Invoke(default(object[]));
@@ -826,7 +826,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
 		{
 			UnityEngine.UI.MaskableGraphic arg_MaskableGraphic_0 = default(UnityEngine.UI.MaskableGraphic);
-			bool bResBoolean = (bool)arg_MaskableGraphic_0;
+			bool bResBoolean = arg_MaskableGraphic_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> ic1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			ic1.Invoke(default(object[]), arg_MaskableGraphic_0);
 			ic1.Invoke(default(object[]));
